@@ -5,6 +5,8 @@ namespace SmartIDE.Dialogs
 {
     public partial class FTPAdd : Form
     {
+        private string _lastHost = "";
+
         public FTPAdd()
         {
             InitializeComponent();
@@ -31,10 +33,19 @@ namespace SmartIDE.Dialogs
 
         private void txt_Host_TextChanged(object sender, EventArgs e)
         {
-            if (txt_ConnectionName.Text == "")
+            if (txt_ConnectionName.Text == "" || txt_ConnectionName.Text == _lastHost)
             {
                 txt_ConnectionName.Text = txt_Host.Text;
             }
+            _lastHost = txt_Host.Text;
+        }
+
+        /// <summary>
+        /// The name the server is listed under.
+        /// </summary>
+        public string ConnectionName
+        {
+            get { return txt_ConnectionName.Text; }
         }
     }
 }

@@ -50,6 +50,7 @@ namespace SmartIDE.Dialogs
             // 
             // btn_Add
             // 
+            this.btn_Add.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btn_Add.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btn_Add.Location = new System.Drawing.Point(263, 182);
             this.btn_Add.Name = "btn_Add";
@@ -60,6 +61,7 @@ namespace SmartIDE.Dialogs
             // 
             // btn_Cancel
             // 
+            this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btn_Cancel.Location = new System.Drawing.Point(324, 182);
             this.btn_Cancel.Name = "btn_Cancel";
             this.btn_Cancel.Size = new System.Drawing.Size(55, 23);
