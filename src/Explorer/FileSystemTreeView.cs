@@ -13,10 +13,6 @@ namespace SmartIDE.Explorer
 
         private bool _showFiles = true;
 
-        public FileSystemTreeView()
-        {
-        }
-
         /// <summary>
         /// Whether folders list their files as well as their subfolders.
         /// </summary>
